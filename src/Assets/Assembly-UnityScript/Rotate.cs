@@ -1,0 +1,36 @@
+using UnityEngine;
+using Boo.Lang;
+using Boo.Lang.Runtime;
+
+[System.Serializable]
+public class Rotate : MonoBehaviour
+{
+    public float time;
+    public int count;
+    public GUIStyle style;
+
+    public virtual void Update()
+    {
+        ((Component)this).transform.Rotate((float)0, 10 * Time.deltaTime, 15 * Time.deltaTime);     
+    }
+
+    public virtual void OnGUI()
+    {
+        time -= Time.unscaledDeltaTime;
+        count = 60;
+        int d_minutes = Mathf.CeilToInt(time) / (60);
+        var d_seconds = Mathf.CeilToInt(time) % (60);
+        count += d_seconds;
+        style.fontSize = 40;
+        if((count > 0) && (!(time <= ( -60)))){GUI.TextField(new Rect((float)(7 * Screen.width / 8), (float)(Screen.height / 20), (float)100, (float)100), RuntimeServices.op_Addition("0:", count.ToString()), style);}
+        else 
+        {
+            Handheld.Vibrate();
+        }
+    }
+
+    public virtual void Main()
+    {
+    }
+
+}
