@@ -1,8 +1,5 @@
-#!/usr/bin/env dotnet
 // Unity and Boo runtime stand-in; plays Rotate: seconds a frame, frames.
-#:property PublishAot=false
 #:include ../src/Assets/Assembly-UnityScript/Rotate.cs
-using System;
 using UnityEngine;
 
 var rotate = new Rotate { style = new() };
@@ -10,6 +7,7 @@ Time.deltaTime = Time.unscaledDeltaTime = float.Parse(args[0]);
 for (int frame = 0; frame < int.Parse(args[1]); frame++)
 {
     rotate.Update();
+    rotate.OnGUI();
     rotate.OnGUI();
 }
 

@@ -12,18 +12,18 @@ public class Rotate : MonoBehaviour
     public virtual void Update()
     {
         ((Component)this).transform.Rotate((float)0, 10 * Time.deltaTime, 15 * Time.deltaTime);     
+        time -= Time.unscaledDeltaTime;
     }
 
     public virtual void OnGUI()
     {
-        time -= Time.unscaledDeltaTime;
         count = 60;
         int d_minutes = Mathf.CeilToInt(time) / (60);
         var d_seconds = Mathf.CeilToInt(time) % (60);
         count += d_seconds;
         style.fontSize = 40;
         if((count > 0) && (!(time <= ( -60)))){GUI.TextField(new Rect((float)(7 * Screen.width / 8), (float)(Screen.height / 20), (float)100, (float)100), RuntimeServices.op_Addition("0:", count.ToString()), style);}
-        else 
+        else if (time + Time.unscaledDeltaTime > -60)
         {
             Handheld.Vibrate();
         }
