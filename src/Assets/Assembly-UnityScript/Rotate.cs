@@ -11,7 +11,7 @@ public class Rotate : MonoBehaviour
 
     public virtual void Update()
     {
-        ((Component)this).transform.Rotate((float)0, 10 * Time.deltaTime, 15 * Time.deltaTime);     
+        transform.Rotate(0, 10 * Time.deltaTime, 15 * Time.deltaTime);
         time -= Time.unscaledDeltaTime;
     }
 
@@ -22,7 +22,7 @@ public class Rotate : MonoBehaviour
         var d_seconds = Mathf.CeilToInt(time) % (60);
         count += d_seconds;
         style.fontSize = 40;
-        if((count > 0) && (!(time <= ( -60)))){GUI.TextField(new Rect((float)(7 * Screen.width / 8), (float)(Screen.height / 20), (float)100, (float)100), RuntimeServices.op_Addition("0:", count.ToString()), style);}
+        if(count > 0 && !(time <= -60)){GUI.TextField(new Rect(7 * Screen.width / 8, Screen.height / 20, 100, 100), RuntimeServices.op_Addition("0:", count.ToString()), style);}
         else if (time + Time.unscaledDeltaTime > -60)
         {
             Handheld.Vibrate();
