@@ -13,8 +13,7 @@ for (int frame = 0; frame < int.Parse(args[1]); frame++)
 
 namespace UnityEngine
 {
-    public class Component { public Transform transform = new(); }
-    public class MonoBehaviour : Component { }
+    public class MonoBehaviour { public Transform transform = new(); }
     public class GUIStyle { public int fontSize; }
     public record struct Rect(float x, float y, float width, float height);
     public static class Time { public static float deltaTime, unscaledDeltaTime; }
